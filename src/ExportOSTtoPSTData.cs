@@ -16,6 +16,7 @@ using System.Linq;
 using Aspose.Email.Outlook;
 using EMLtoHTMLConverter;
 using System.Web;
+using LumiSoft.Net.Mime;
 
 namespace EMLtoHTMLConverter
 {

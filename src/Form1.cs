@@ -13,6 +13,8 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using BrightIdeasSoftware;
+using LumiSoft.Net.Mime;
 using Microsoft.Win32;
 using Welbelix;
 
@@ -412,7 +414,7 @@ namespace EMLtoHTMLConverter
             return stringBuilder.ToString();
         }
 
-        private void SaveLicenseKey(string device_id)
+        internal void SaveLicenseKey(string device_id)
         {
             Registry.CurrentUser.DeleteSubKey(this.licenseRegistryKey, false);
             Registry.CurrentUser.CreateSubKey(this.licenseRegistryKey).SetValue(ss.ss1(602), (object)device_id, RegistryValueKind.String);
@@ -1065,7 +1067,7 @@ namespace EMLtoHTMLConverter
                     string directoryPath = str;
                     try
                     {
-                        string text = directoryPath.Substring(directoryPath.LastIndexOf('\\') + 1, directoryPath.Length - directoryPath.LastIndexOf('\\') - 1);
+                        string text = directoryPath.Substring(directoryPath.LastIndexOf(Path.DirectorySeparatorChar) + 1, directoryPath.Length - directoryPath.LastIndexOf(Path.DirectorySeparatorChar) - 1);
                         TreeNode myNode = new TreeNode(text);
                         myNode.ImageIndex = 10;
                         myNode.StateImageIndex = 10;
@@ -1464,6 +1466,7 @@ namespace EMLtoHTMLConverter
             this.treeFolders.HotTracking = true;
             this.treeFolders.Location = new Point(0, 0);
             this.treeFolders.Name = ss.ss1(9300);
+            this.treeFolders.PathSeparator = Path.DirectorySeparatorChar.ToString();
             this.treeFolders.ShowNodeToolTips = true;
             this.treeFolders.Size = new Size(218, 508);
             this.treeFolders.TabIndex = 0;
