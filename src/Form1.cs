@@ -921,6 +921,7 @@ namespace EMLtoHTMLConverter
                 return;
             this.selectedFolderPath = this.fbdlgSelFolder.SelectedPath;
             this.treeFolders.Invoke((Delegate)new MethodInvoker(this.ClearTree));
+            this.listFolder.Clear();
             this.treeFolders.Invoke((Delegate)new MethodInvoker(this.EnableTree));
             this.olvMesList.Invoke((Delegate)new MethodInvoker(this.ClearMessageList));
             try

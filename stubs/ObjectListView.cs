@@ -90,8 +90,6 @@ namespace BrightIdeasSoftware
 
         protected override void OnDrawColumnHeader(DrawListViewColumnHeaderEventArgs e) => e.DrawDefault = true;
 
-        protected override void OnDrawItem(DrawListViewItemEventArgs e) => e.DrawDefault = true;
-
         protected override void OnDrawSubItem(DrawListViewSubItemEventArgs e)
         {
             e.DrawDefault = true;
