@@ -145,9 +145,9 @@ namespace EMLtoHTMLConverter
 			try
 			{
 				stopRequested = 0;
-				// When initialPath is empty, or the button text is anything other than "Convert",
-				// the button closes the form instead of converting.
-				if (initialPath != "" && btnConvert.Text == "Convert")
+				// When initialPath is empty, no export folder was chosen, or the button text is
+				// anything other than "Convert", the button closes the form instead of converting.
+				if (initialPath != "" && !string.IsNullOrEmpty(exportPath) && btnConvert.Text == "Convert")
 				{
 					// For any edition other than the licensed one, a notice is shown before the
 					// run. The 30-message cap itself is applied inside LoadData.
@@ -200,12 +200,12 @@ namespace EMLtoHTMLConverter
 				// Entry 0 is treated as the root whose path is cut off every other path.
 				foreach (clsFolderList fol in FolderList)
 				{
+					if (stopRequested == 1)
+						return;
 					if (fol.TreeNode.Checked == true)
 					{
 						// Worked example: root "C:\Mail" and folder "C:\Mail\Inbox" leave
-						// "\Inbox", so output goes to exportPath + "\Inbox". If exportPath was
-						// never chosen, it is null and the concatenation yields just the relative
-						// part.
+						// "\Inbox", so output goes to exportPath + "\Inbox".
 						string strParentFolderPath = FolderList[0].TreeNode.FullPath;						
 						string strfolderpath = fol.TreeNode.FullPath;						
 						string righttopath = strfolderpath.Replace(strParentFolderPath, "");						
@@ -243,6 +243,8 @@ namespace EMLtoHTMLConverter
 								// reached only if their own nodes are checked.
 								foreach (FileInfo messageFileInfo in dir.GetFiles())
 								{
+									if (stopRequested == 1)
+										return;
 									string ext = messageFileInfo.Extension;
 									string mesTemp = System.IO.Path.GetTempPath();
 									
@@ -349,16 +351,16 @@ namespace EMLtoHTMLConverter
 													int partcount = mime.MimeEntities.Length;
 													if (partcount > 0)
 													{
-														// Each entity with data overwrites the body set by
-														// the previous one, so the last entity with non-null
-														// Data wins.
+														// The data of every entity that has some is joined
+														// into one plain-text body.
+														string partsBody = "";
 														for (int k = 0; k < partcount; k++)
 														{
 															MimeEntity me = mime.MimeEntities[k];
 															if (me.Data != null)
 															{
 																byte[] arr = me.Data;
-																msg.SetBodyContent(ByteArrayToString(arr), BodyContentType.PlainText);
+																msg.SetBodyContent(partsBody += ByteArrayToString(arr), BodyContentType.PlainText);
 															}
 														}
 													}
@@ -761,15 +763,14 @@ namespace EMLtoHTMLConverter
     {
       try
       {
-        System.IO.FileStream _FileStream = 
+        using (System.IO.FileStream _FileStream = 
            new System.IO.FileStream(_FileName, System.IO.FileMode.Create, 
-                                    System.IO.FileAccess.Write);
-        // Writes a block of bytes to this stream using data from
-        // a byte array.
-        _FileStream.Write(_ByteArray, 0, _ByteArray.Length);
-        
-        // close file stream
-        _FileStream.Close();
+                                    System.IO.FileAccess.Write))
+        {
+          // Writes a block of bytes to this stream using data from
+          // a byte array; the stream is closed even when the write fails.
+          _FileStream.Write(_ByteArray, 0, _ByteArray.Length);
+        }
         
         return true;
       }
@@ -796,7 +797,7 @@ namespace EMLtoHTMLConverter
 		Mime eml = new Mime();
 		MimeEntity entity = eml.MainEntity;
 		entity.To = new AddressList();
-		to.Trim();
+		to = to.Trim();
 		if (to != "")
 		{
 			try
@@ -852,7 +853,7 @@ namespace EMLtoHTMLConverter
 			try
 			{
 			entity.From = new AddressList();
-			from.Trim();
+			from = from.Trim();
 			string[] Frommessageline = Regex.Split(from, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1370));
 			foreach (string oneLine in Frommessageline)
 			{
@@ -897,7 +898,7 @@ namespace EMLtoHTMLConverter
 				try
 				{
 				entity.Cc = new AddressList();
-				cc.Trim();
+				cc = cc.Trim();
 				string[] ccmessageline = Regex.Split(cc, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1370));
 				foreach (string oneLine in ccmessageline)
 				{
@@ -942,7 +943,7 @@ namespace EMLtoHTMLConverter
 				try
 				{
 				entity.Bcc = new AddressList();
-				bcc.Trim();
+				bcc = bcc.Trim();
 				string[] bccmessageline = Regex.Split(bcc, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1370));
 				foreach (string oneLine in bccmessageline)
 				{
@@ -1075,7 +1076,7 @@ namespace EMLtoHTMLConverter
 		char ch;
 		int count = 0;
 		reader = new StreamReader(file, Encoding.UTF8, true);
-		do
+		while (!reader.EndOfStream)
 		{
 			ch = (char)reader.Read();
 			if (Convert.ToInt32(ch) != 0)
@@ -1084,7 +1085,6 @@ namespace EMLtoHTMLConverter
 			}
 			count++;
 		}
-		while (!reader.EndOfStream);
 		reader.Close();
 		reader.Dispose();
 		return result;

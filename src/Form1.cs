@@ -639,7 +639,6 @@ namespace EMLtoHTMLConverter
                                     try
                                     {                                        
                                         Mime message = Mime.Parse(fileInfo.FullName);
-                                        this.listmessage.Add(message);                                        
                                         clsMessageHeader clsMessageHeader1 = new clsMessageHeader();
                                         string from = "";
                                         string cc = "";
@@ -783,6 +782,7 @@ namespace EMLtoHTMLConverter
                                             this.tlproGarLoad.Value = j;
                                             this.olvMesList.AddObject((object)clsMessageHeader1);
                                         }
+                                        this.listmessage.Add(message);
                                         this.listmassageheader.Add(clsMessageHeader1);
                                         ++j;
                                         if (this.lblInbox.InvokeRequired)
@@ -1092,13 +1092,13 @@ namespace EMLtoHTMLConverter
                     }
                     catch (UnauthorizedAccessException)
                     {
-                        parentNode.Nodes.Add(ss.ss1(3284));
+                        this.treeFolders.Invoke((Delegate)new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
                     }
                 }
             }
             catch (UnauthorizedAccessException)
             {
-                parentNode.Nodes.Add(ss.ss1(3284));
+                this.treeFolders.Invoke((Delegate)new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
             }
         }
 
@@ -1205,9 +1205,8 @@ namespace EMLtoHTMLConverter
         {
             try
             {
-                System.IO.FileStream fileStream = new System.IO.FileStream(FILE_NAME, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-                fileStream.Write(FCONTENT, 0, FCONTENT.Length);
-                fileStream.Close();
+                using (System.IO.FileStream fileStream = new System.IO.FileStream(FILE_NAME, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+                    fileStream.Write(FCONTENT, 0, FCONTENT.Length);
                 return true;
             }
             catch (Exception ex)
@@ -1307,6 +1306,7 @@ namespace EMLtoHTMLConverter
                             File.Delete(str2);
                         using (StreamWriter streamWriter = new StreamWriter(str2, false, Encoding.UTF8))
                         {
+                            streamWriter.Write("<!-- saved from url=(0014)about:internet -->\r\n");
                             streamWriter.Write(message.BodyHtml.ToString());
                             streamWriter.Close();
                         }
@@ -1336,7 +1336,8 @@ namespace EMLtoHTMLConverter
                                 if (mimeEntity.Data != null)
                                 {
                                     byte[] data = mimeEntity.Data;
-                                    this.WriteFile(str2, data);
+                                    using (System.IO.FileStream fileStream = new System.IO.FileStream(str2, System.IO.FileMode.Append, System.IO.FileAccess.Write))
+                                        fileStream.Write(data, 0, data.Length);
                                 }
                             }
                         }

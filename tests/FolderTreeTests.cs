@@ -68,6 +68,8 @@ namespace EMLtoHTMLConverter.Tests
             string target = Path.Combine(Path.GetDirectoryName(mail), "export");
             Directory.CreateDirectory(target);
             List<string> captions = new List<string>();
+            string chosen = null;
+            bool stop = false;
             using (Form1 form = Ui.ShowMainWindow())
             {
                 TreeNode root = Ui.SelectFolder(form, mail);
@@ -80,23 +82,48 @@ namespace EMLtoHTMLConverter.Tests
                     Ui.Click(form, "s10784");
                 Assert.Equal("MessageBoxForm", refusal);
 
-                Child(root, "Inbox").Checked = true;
                 ExportOSTtoPSTData export = null;
-                using (new DialogAnswerer(form, dialog =>
+                Action convert = () =>
                 {
-                    if (dialog is ExportOSTtoPSTData)
+                    using (new DialogAnswerer(form, dialog =>
                     {
-                        export = (ExportOSTtoPSTData)dialog;
-                        export.GetType().GetField("exportPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(export, target);
-                        Ui.Click(export, "Convert");
-                        return;
-                    }
-                    captions.Add(dialog.Text);
-                    dialog.Close();
-                    if (captions.Count == 2)
-                        export.BeginInvoke(new Action(export.Close));
-                }))
-                    Ui.Click(form, "s10784");
+                        if (dialog is ExportOSTtoPSTData)
+                        {
+                            export = (ExportOSTtoPSTData)dialog;
+                            export.GetType().GetField("exportPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(export, chosen);
+                            Ui.Click(export, "Convert");
+                            if (stop)
+                            {
+                                // What Close does once the user confirms it, while the run waits for the window.
+                                export.GetType().GetField("stopRequested", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(export, 1);
+                                System.Threading.Tasks.Task.Delay(1000).ContinueWith(t => export.BeginInvoke(new Action(export.Close)));
+                            }
+                            return;
+                        }
+                        captions.Add(dialog.Text);
+                        dialog.Close();
+                        if (dialog.Text != "" && !stop)
+                            export.BeginInvoke(new Action(export.Close));
+                    }))
+                        Ui.Click(form, "s10784");
+                };
+
+                // Without an export folder, Convert closes the window and writes nothing.
+                root.Checked = true;
+                convert();
+                Assert.Empty(captions);
+                root.Checked = false;
+
+                Child(root, "Inbox").Checked = true;
+                chosen = target;
+                stop = true;
+                convert();
+                Assert.Equal(new[] { "" }, captions);
+                Assert.False(Directory.Exists(Path.Combine(target, "Inbox")));
+
+                captions.Clear();
+                stop = false;
+                convert();
             }
             Assert.Equal(new[] { "", "s22422" }, captions);
             Assert.True(Directory.Exists(Path.Combine(target, "Inbox", "Work")));
