@@ -1,34 +1,33 @@
 using System.Drawing;
 using System.Windows.Forms;
-using EMLtoHTMLConverter;
 
-namespace WZo2FyRjW3sEO9fdTA
+namespace EMLtoHTMLConverter
 {
     // The About box: shows the edition, the activation key and the licence that Form1 hands it.
-    public class l0CUJYU3xUOCr2I5N0 : Form
+    public class AboutBox : Form
     {
         private Label lblEdition;
         private Label lblActivationKey;
         private Label lblLicense;
         private Button btnOK;
 
-        public l0CUJYU3xUOCr2I5N0()
+        public AboutBox()
         {
             InitializeComponent();
         }
 
         // Shows the licence that the settings hold, if any.
-        public void ROdJuvypi2(InitSetting initSetting)
+        public void SetSettings(InitSetting initSetting)
         {
             if (initSetting.lc != null)
-                this.YtiJJLFZQ6(initSetting.lc);
+                this.SetLicense(initSetting.lc);
         }
 
-        public void lUqbWGSXJC(string activationKey) => this.lblActivationKey.Text = "Activation key: " + activationKey;
+        public void SetActivationKey(string activationKey) => this.lblActivationKey.Text = "Activation key: " + activationKey;
 
-        public void eUabT4oCCr(string softwareAs) => this.lblEdition.Text = "Edition: " + softwareAs;
+        public void SetEdition(string softwareAs) => this.lblEdition.Text = "Edition: " + softwareAs;
 
-        public void YtiJJLFZQ6(Lisense lc) => this.lblLicense.Text = ActivationForm.LicenseText(lc);
+        public void SetLicense(Lisense lc) => this.lblLicense.Text = ActivationForm.LicenseText(lc);
 
         private void InitializeComponent()
         {
@@ -65,7 +64,7 @@ namespace WZo2FyRjW3sEO9fdTA
             this.btnOK.TabIndex = 0;
             this.btnOK.Text = "OK";
             // 
-            // l0CUJYU3xUOCr2I5N0
+            // AboutBox
             // 
             this.AcceptButton = this.btnOK;
             this.CancelButton = this.btnOK;
@@ -77,7 +76,7 @@ namespace WZo2FyRjW3sEO9fdTA
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "l0CUJYU3xUOCr2I5N0";
+            this.Name = "AboutBox";
             this.Text = "About";
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -1144,12 +1144,12 @@ namespace EMLtoHTMLConverter
 
         private void ribbAbout_Click(object sender, EventArgs e)
         {
-            WZo2FyRjW3sEO9fdTA.l0CUJYU3xUOCr2I5N0 aboutForm = new WZo2FyRjW3sEO9fdTA.l0CUJYU3xUOCr2I5N0();
+            AboutBox aboutForm = new AboutBox();
             aboutForm.Owner = (Form)this;
-            aboutForm.ROdJuvypi2(this.initsid);
-            aboutForm.lUqbWGSXJC(this.activationKey);
-            aboutForm.eUabT4oCCr(this.softwareAs);
-            aboutForm.YtiJJLFZQ6(this.lc);
+            aboutForm.SetSettings(this.initsid);
+            aboutForm.SetActivationKey(this.activationKey);
+            aboutForm.SetEdition(this.softwareAs);
+            aboutForm.SetLicense(this.lc);
             aboutForm.StartPosition = FormStartPosition.CenterScreen;
             aboutForm.ShowDialog();
             this.CheckActivationAsync();

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using WZo2FyRjW3sEO9fdTA;
 using Xunit;
 
 namespace EMLtoHTMLConverter.Tests
@@ -60,7 +59,7 @@ namespace EMLtoHTMLConverter.Tests
             using (Form1 form = Ui.ShowMainWindow())
             using (new DialogAnswerer(form, dialog =>
             {
-                if (!(dialog is l0CUJYU3xUOCr2I5N0))
+                if (!(dialog is AboutBox))
                     return;
                 shown = string.Join("\n", Ui.Find<Label>(dialog).Select(l => l.Text));
                 Ui.Click(dialog, "OK");
