@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -126,24 +125,24 @@ namespace EMLtoHTMLConverter
             this.currentFolderPath = "";
             this.imageSmall74y = new ImageList();
             this.imageLarge74y = new ImageList();
-            this.iconManager = (IconListManager)null;
+            this.iconManager = null;
             this.initsid = new InitSetting();
             this.listFolder = new List<clsFolderList>();
             this.listmessage = new List<Mime>();
             this.listmassageheader = new List<clsMessageHeader>();
-            this.CurrentfolderObjList = (clsFolderList)null;
+            this.CurrentfolderObjList = null;
 
             this.MESSAGELIST_EMAIL_SORT_ORDER = ss.ss1(26);
             this.licenseRegistryKey = ss.ss1(72);
             this.lc = new Lisense();
             this.selectedFolderPath = "";
-            this.components = (IContainer)null;
+            this.components = null;
             InitializeComponent();
         }
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            this.treeFolders.Invoke((Delegate)new MethodInvoker(this.AssignTreeImages));
+            this.treeFolders.Invoke(new MethodInvoker(this.AssignTreeImages));
             try
             {
                 this.imageSmall74y.ColorDepth = ColorDepth.Depth32Bit;
@@ -165,15 +164,15 @@ namespace EMLtoHTMLConverter
 
         private void SetupColumnImages()
         {
-            ((ColumnHeader)this.olvcAttachment).ImageKey = ss.ss1(120);
-            ((ColumnHeader)this.olvcInBox).ImageKey = ss.ss1(144);
+            this.olvcAttachment.ImageKey = ss.ss1(120);
+            this.olvcInBox.ImageKey = ss.ss1(144);
             this.olvcAttachment.ImageGetter = new ImageGetterDelegate(this.AttachmentImageGetter);
             this.olvcInBox.ImageGetter = new ImageGetterDelegate(this.InboxImageGetter);
         }
 
         private void ToggleSelectedChecks()
         {
-            foreach (OLVListItem selectedItem in ((ListView)this.olvMesList).SelectedItems)
+            foreach (OLVListItem selectedItem in this.olvMesList.SelectedItems)
                 selectedItem.Checked = !selectedItem.Checked;
         }
 
@@ -262,7 +261,7 @@ namespace EMLtoHTMLConverter
         private void ShowActivationDialog()
         {
             ActivationForm activationForm = new ActivationForm();
-            activationForm.Owner = (Form)this;
+            activationForm.Owner = this;
             activationForm.StartPosition = FormStartPosition.CenterScreen;
             activationForm.ShowDialog();
         }
@@ -467,7 +466,7 @@ namespace EMLtoHTMLConverter
 
         private void AddPathToTree(TreeView TreeView, string path, char separator)
         {
-            TreeNode treeNode = (TreeNode)null;
+            TreeNode treeNode = null;
             string key = string.Empty;
             int imageIndex1 = 0;
             foreach (string str1 in path.Split(new char[1] { separator }))
@@ -516,17 +515,17 @@ namespace EMLtoHTMLConverter
                 else
                     treeNode = TreeNode[0];
             }
-            treeNode = (TreeNode)null;
+            treeNode = null;
         }
 
         private void treeFolders_AfterCheck(object sender, TreeViewEventArgs e)
         {
-            this.treeFolders.Invoke((Delegate)new MethodInvoker(this.BeginTreeUpdate));
+            this.treeFolders.Invoke(new MethodInvoker(this.BeginTreeUpdate));
             if (e.Node.Checked)
                 this.CheckChildNodes(e.Node, true);
             else
                 this.CheckChildNodes(e.Node, false);
-            this.treeFolders.Invoke((Delegate)new MethodInvoker(this.EndTreeUpdate));
+            this.treeFolders.Invoke(new MethodInvoker(this.EndTreeUpdate));
         }
 
         private bool CheckChildNodes(TreeNode TreeNode, bool isChecked)
@@ -550,8 +549,8 @@ namespace EMLtoHTMLConverter
                 string str = "";
                 this.currentFolderPath = "";
                 if (selectedNode.FullPath != null)
-                    str = selectedNode.FullPath.ToString();
-                this.CurrentfolderObjList = (clsFolderList)null;
+                    str = selectedNode.FullPath;
+                this.CurrentfolderObjList = null;
                 foreach (clsFolderList clsFolderList in this.listFolder)
                 {
                     if (clsFolderList.TreeNode == selectedNode)
@@ -574,27 +573,27 @@ namespace EMLtoHTMLConverter
                     else
                     {
                         this.treeFolders.Enabled = false;
-                        this.olvMesList.AddObjects((ICollection)this.CurrentfolderObjList.MessageHeaderList);
+                        this.olvMesList.AddObjects(this.CurrentfolderObjList.MessageHeaderList);
                         this.treeFolders.Enabled = true;
                     }
                 }
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message.ToString());
+                MessageBox.Show(ex.Message);
             }
         }
 
         private void LoadMessages_DoWork(object sender, DoWorkEventArgs e)
         {
             if (this.treeFolders.InvokeRequired)
-                this.treeFolders.Invoke((Delegate)new MethodInvoker(this.DisableTree));
+                this.treeFolders.Invoke(new MethodInvoker(this.DisableTree));
             else
                 this.treeFolders.Enabled = false;
             this.LoadFolderMessages(this.CurrentfolderObjList);
             if (this.treeFolders.InvokeRequired)
             {
-                this.treeFolders.Invoke((Delegate)new MethodInvoker(this.FinishLoading));
+                this.treeFolders.Invoke(new MethodInvoker(this.FinishLoading));
             }
             else
             {
@@ -610,14 +609,14 @@ namespace EMLtoHTMLConverter
             try
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(folder.TreeNode.FullPath);
-                if (dirInfo.GetFiles().Count<FileInfo>() > 0)
+                if (dirInfo.GetFiles().Count() > 0)
                 {
-                    int filecount = dirInfo.GetFiles().Count<FileInfo>();
+                    int filecount = dirInfo.GetFiles().Count();
                     if (filecount > 0)
                     {
                         if (this.lblInbox.InvokeRequired)
                         {
-                            this.lblInbox.Invoke((Delegate)new MethodInvoker(() =>
+                            this.lblInbox.Invoke(new MethodInvoker(() =>
                             {
                                 this.tlproGarLoad.Maximum = filecount + 1;
                                 this.lblStatus.Text = ss.ss1(1304) + folder.TreeNode.FullPath + ss.ss1(1350);
@@ -764,38 +763,38 @@ namespace EMLtoHTMLConverter
                                                 clsMessageHeader1.Att = true;
                                         }
                                         clsMessageHeader1.no = j;
-                                        clsMessageHeader1.Date = date.ToString();
+                                        clsMessageHeader1.Date = date;
                                         clsMessageHeader1.From = from;
                                         clsMessageHeader1.Subject = str1;
                                         clsMessageHeader1.To = text;
                                         clsMessageHeader1.Cc = cc;
                                         if (this.olvMesList.InvokeRequired)
                                         {
-                                            this.olvMesList.Invoke((Delegate)new MethodInvoker(() =>
+                                            this.olvMesList.Invoke(new MethodInvoker(() =>
                                             {
                                                 this.tlproGarLoad.Value = j;
-                                                this.olvMesList.AddObject((object)clsMessageHeader1);
+                                                this.olvMesList.AddObject(clsMessageHeader1);
                                             }));
                                         }
                                         else
                                         {
                                             this.tlproGarLoad.Value = j;
-                                            this.olvMesList.AddObject((object)clsMessageHeader1);
+                                            this.olvMesList.AddObject(clsMessageHeader1);
                                         }
                                         this.listmessage.Add(message);
                                         this.listmassageheader.Add(clsMessageHeader1);
                                         ++j;
                                         if (this.lblInbox.InvokeRequired)
                                         {
-                                            this.label15.Invoke((Delegate)new MethodInvoker(() =>
+                                            this.label15.Invoke(new MethodInvoker(() =>
                                             {
                                                 this.tlproGarLoad.Value = j;
-                                                this.lblStatus.Text = ss.ss1(1376) + (object)j + ss.ss1(1418) + (object)filecount + ss.ss1(1424) + message.MainEntity.Subject.ToString() + ss.ss1(1350);
+                                                this.lblStatus.Text = ss.ss1(1376) + j + ss.ss1(1418) + filecount + ss.ss1(1424) + message.MainEntity.Subject.ToString() + ss.ss1(1350);
                                             }));
                                         }
                                         else
                                         {
-                                            this.lblStatus.Text = ss.ss1(1376) + (object)j + ss.ss1(1418) + (object)filecount + ss.ss1(1424) + message.MainEntity.Subject.ToString() + ss.ss1(1350);
+                                            this.lblStatus.Text = ss.ss1(1376) + j + ss.ss1(1418) + filecount + ss.ss1(1424) + message.MainEntity.Subject.ToString() + ss.ss1(1350);
                                         }
                                     }
                                     catch
@@ -811,7 +810,7 @@ namespace EMLtoHTMLConverter
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -890,7 +889,7 @@ namespace EMLtoHTMLConverter
             }
             catch
             {
-                int num = (int)MessageBox.Show(ss.ss1(2646));
+                MessageBox.Show(ss.ss1(2646));
                 return a;
             }
         }
@@ -920,10 +919,10 @@ namespace EMLtoHTMLConverter
             if (this.fbdlgSelFolder.ShowDialog() != DialogResult.OK)
                 return;
             this.selectedFolderPath = this.fbdlgSelFolder.SelectedPath;
-            this.treeFolders.Invoke((Delegate)new MethodInvoker(this.ClearTree));
+            this.treeFolders.Invoke(new MethodInvoker(this.ClearTree));
             this.listFolder.Clear();
-            this.treeFolders.Invoke((Delegate)new MethodInvoker(this.EnableTree));
-            this.olvMesList.Invoke((Delegate)new MethodInvoker(this.ClearMessageList));
+            this.treeFolders.Invoke(new MethodInvoker(this.EnableTree));
+            this.olvMesList.Invoke(new MethodInvoker(this.ClearMessageList));
             try
             {
                 try
@@ -939,7 +938,7 @@ namespace EMLtoHTMLConverter
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -993,7 +992,7 @@ namespace EMLtoHTMLConverter
                 int imageIndex = 10;
                 if (this.treeFolders.InvokeRequired)
                 {
-                    this.treeFolders.Invoke((Delegate)new MethodInvoker(() => rootNode = this.treeFolders.Nodes.Add(this.selectedFolderPath, this.selectedFolderPath, imageIndex, imageIndex)));
+                    this.treeFolders.Invoke(new MethodInvoker(() => rootNode = this.treeFolders.Nodes.Add(this.selectedFolderPath, this.selectedFolderPath, imageIndex, imageIndex)));
                 }
                 else
                     rootNode = this.treeFolders.Nodes.Add(this.selectedFolderPath);
@@ -1008,7 +1007,7 @@ namespace EMLtoHTMLConverter
             }
             if (this.treeFolders.InvokeRequired)
             {
-                this.treeFolders.Invoke((Delegate)new MethodInvoker(() =>
+                this.treeFolders.Invoke(new MethodInvoker(() =>
                 {
                     this.tlproGarLoad.Value = 0;
                     if (rootNode != null)
@@ -1021,7 +1020,7 @@ namespace EMLtoHTMLConverter
                 if (rootNode != null)
                     rootNode.Expand();
             }
-            int num = (int)MessageBox.Show(ss.ss1(3124), ss.ss1(3210));
+            MessageBox.Show(ss.ss1(3124), ss.ss1(3210));
         }
 
         private void AddRootFolder(string dir, TreeNode CurrentNodeTree)
@@ -1034,7 +1033,7 @@ namespace EMLtoHTMLConverter
                 this.PopulateFolderTreeView(dir, CurrentNodeTree);
                 if (this.treeFolders.InvokeRequired)
                 {
-                    this.treeFolders.Invoke((Delegate)new MethodInvoker(() =>
+                    this.treeFolders.Invoke(new MethodInvoker(() =>
                     {
                         if (CurrentNodeTree != null)
                         {
@@ -1061,7 +1060,7 @@ namespace EMLtoHTMLConverter
             try
             {
                 string[] directories = Directory.GetDirectories(directoryValue);
-                if (((IEnumerable<string>)directories).Count<string>() == 0)
+                if (directories.Count() == 0)
                     return;
                 foreach (string str in directories)
                 {
@@ -1078,7 +1077,7 @@ namespace EMLtoHTMLConverter
                         this.listFolder.Add(myFolctLn);
                         if (this.treeFolders.InvokeRequired)
                         {
-                            this.treeFolders.Invoke((Delegate)new MethodInvoker(() => parentNode.Nodes.Add(myNode)));
+                            this.treeFolders.Invoke(new MethodInvoker(() => parentNode.Nodes.Add(myNode)));
                         }
                         else
                             parentNode.Nodes.Add(myNode);
@@ -1092,13 +1091,13 @@ namespace EMLtoHTMLConverter
                     }
                     catch (UnauthorizedAccessException)
                     {
-                        this.treeFolders.Invoke((Delegate)new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
+                        this.treeFolders.Invoke(new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
                     }
                 }
             }
             catch (UnauthorizedAccessException)
             {
-                this.treeFolders.Invoke((Delegate)new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
+                this.treeFolders.Invoke(new MethodInvoker(() => parentNode.Nodes.Add(ss.ss1(3284))));
             }
         }
 
@@ -1106,12 +1105,12 @@ namespace EMLtoHTMLConverter
         {
             if (this.treeFolders.Nodes.Count == 0 || this.CountCheckedLeafNodes(this.treeFolders.Nodes[0].Nodes) == 0)
             {
-                int num = (int)MessageBox.Show(ss.ss1(3314));
+                MessageBox.Show(ss.ss1(3314));
             }
             else
             {
                 ExportOSTtoPSTData exportForm = new ExportOSTtoPSTData();
-                exportForm.Owner = (Form)this;
+                exportForm.Owner = this;
                 exportForm.tempPath = this.tempPath;
                 exportForm.treeView = this.treeFolders;
                 exportForm.SoftwareAs = this.softwareAs;
@@ -1134,7 +1133,7 @@ namespace EMLtoHTMLConverter
         {
             this.Enabled = false;
             ActivationForm activationForm = new ActivationForm();
-            activationForm.Owner = (Form)this;
+            activationForm.Owner = this;
             activationForm.lc = this.lc;
             activationForm.StartPosition = FormStartPosition.CenterScreen;
             activationForm.FormClosed += (s, args) => this.Enabled = true;
@@ -1145,7 +1144,7 @@ namespace EMLtoHTMLConverter
         private void ribbAbout_Click(object sender, EventArgs e)
         {
             AboutBox aboutForm = new AboutBox();
-            aboutForm.Owner = (Form)this;
+            aboutForm.Owner = this;
             aboutForm.SetSettings(this.initsid);
             aboutForm.SetActivationKey(this.activationKey);
             aboutForm.SetEdition(this.softwareAs);
@@ -1794,7 +1793,7 @@ namespace EMLtoHTMLConverter
             this.ribbCtrl.OrbDropDown.Name = "";
             this.ribbCtrl.OrbDropDown.Size = new Size(527, 447);
             this.ribbCtrl.OrbDropDown.TabIndex = 0;
-            this.ribbCtrl.OrbImage = (Image)null;
+            this.ribbCtrl.OrbImage = null;
             this.ribbCtrl.OrbStyle = RibbonOrbStyle.Office_2010;
             this.ribbCtrl.OrbVisible = false;
             this.ribbCtrl.RibbonTabFont = new System.Drawing.Font(ss.ss1(10508), 9f);
