@@ -34,16 +34,16 @@ namespace EMLtoHTMLConverter
         string destinationStoreName;
         string currentFolderPath;
 
-        ImageList imageSmall74y;
-        ImageList imageLarge74y;
+        ImageList attachmentIconsSmall;
+        ImageList attachmentIconsLarge;
         IconListManager iconManager;
 
-        InitSetting initsid;
+        InitSetting initSetting;
         List<clsFolderList> listFolder;
         List<Mime> listmessage;
-        List<clsMessageHeader> listmassageheader;
+        List<clsMessageHeader> listmessageheader;
 
-        clsFolderList CurrentfolderObjList;
+        clsFolderList currentFolder;
 
         string MESSAGELIST_EMAIL_SORT_ORDER;
 
@@ -100,7 +100,7 @@ namespace EMLtoHTMLConverter
         private Label lbCompStat;
         private Label label18;
         private Label lblBrand;
-        private Label label20;
+        private Label lblCc;
         private Label label21;
         private Label lblTo;
         private Label label4;
@@ -123,14 +123,14 @@ namespace EMLtoHTMLConverter
             this.registryLicense = "";
             this.destinationStoreName = "";
             this.currentFolderPath = "";
-            this.imageSmall74y = new ImageList();
-            this.imageLarge74y = new ImageList();
+            this.attachmentIconsSmall = new ImageList();
+            this.attachmentIconsLarge = new ImageList();
             this.iconManager = null;
-            this.initsid = new InitSetting();
+            this.initSetting = new InitSetting();
             this.listFolder = new List<clsFolderList>();
             this.listmessage = new List<Mime>();
-            this.listmassageheader = new List<clsMessageHeader>();
-            this.CurrentfolderObjList = null;
+            this.listmessageheader = new List<clsMessageHeader>();
+            this.currentFolder = null;
 
             this.MESSAGELIST_EMAIL_SORT_ORDER = ss.ss1(26);
             this.licenseRegistryKey = ss.ss1(72);
@@ -145,13 +145,13 @@ namespace EMLtoHTMLConverter
             this.treeFolders.Invoke(new MethodInvoker(this.AssignTreeImages));
             try
             {
-                this.imageSmall74y.ColorDepth = ColorDepth.Depth32Bit;
-                this.imageLarge74y.ColorDepth = ColorDepth.Depth32Bit;
-                this.imageSmall74y.ImageSize = new Size(16, 16);
-                this.imageLarge74y.ImageSize = new Size(16, 16);
-                this.iconManager = new IconListManager(this.imageSmall74y, this.imageLarge74y);
-                this.lstAttachment.LargeImageList = this.imageLarge74y;
-                this.lstAttachment.SmallImageList = this.imageSmall74y;
+                this.attachmentIconsSmall.ColorDepth = ColorDepth.Depth32Bit;
+                this.attachmentIconsLarge.ColorDepth = ColorDepth.Depth32Bit;
+                this.attachmentIconsSmall.ImageSize = new Size(16, 16);
+                this.attachmentIconsLarge.ImageSize = new Size(16, 16);
+                this.iconManager = new IconListManager(this.attachmentIconsSmall, this.attachmentIconsLarge);
+                this.lstAttachment.LargeImageList = this.attachmentIconsLarge;
+                this.lstAttachment.SmallImageList = this.attachmentIconsSmall;
             }
             catch
             {
@@ -179,14 +179,14 @@ namespace EMLtoHTMLConverter
         private object AttachmentImageGetter(object rowObject)
         {
             if (rowObject == null)
-                return (object)-1;
-            clsMessageHeader clsMessageHeader = (clsMessageHeader)rowObject;
-            if (clsMessageHeader == null)
-                return (object)-1;
-            return clsMessageHeader.Att ? (object)ss.ss1(120) : (object)-1;
+                return -1;
+            clsMessageHeader header = (clsMessageHeader)rowObject;
+            if (header == null)
+                return -1;
+            return header.Att ? (object)ss.ss1(120) : -1;
         }
 
-        private object InboxImageGetter(object rowObject) => rowObject != null ? (object)ss.ss1(160) : (object)ss.ss1(172);
+        private object InboxImageGetter(object rowObject) => rowObject != null ? ss.ss1(160) : ss.ss1(172);
 
         private void CheckActivationAsync()
         {
@@ -464,58 +464,56 @@ namespace EMLtoHTMLConverter
         {
         }
 
-        private void AddPathToTree(TreeView TreeView, string path, char separator)
+        private void AddPathToTree(TreeView treeView, string path, char separator)
         {
             TreeNode treeNode = null;
             string key = string.Empty;
-            int imageIndex1 = 0;
-            foreach (string str1 in path.Split(new char[1] { separator }))
+            int imageIndex = 0;
+            foreach (string folderName in path.Split(separator))
             {
-                string str2 = str1;
-                key = key + str2 + (object)separator;
-                TreeNode[] TreeNode = TreeView.Nodes.Find(key, true);
-                if (TreeNode.Length == 0)
+                key = key + folderName + separator;
+                TreeNode[] found = treeView.Nodes.Find(key, true);
+                if (found.Length == 0)
                 {
-                    if (str2 == ss.ss1(936))
-                        imageIndex1 = 0;
-                    else if (str2 == ss.ss1(1012))
-                        imageIndex1 = 3;
-                    else if (str2 == ss.ss1(1026))
-                        imageIndex1 = 10;
-                    else if (str2 == ss.ss1(1038))
-                        imageIndex1 = 9;
-                    else if (str2 == ss.ss1(1082))
-                        imageIndex1 = 7;
-                    else if (str2 == ss.ss1(1102))
-                        imageIndex1 = 5;
-                    else if (str2 == ss.ss1(1116))
-                        imageIndex1 = 10;
-                    else if (str2 == ss.ss1(1138))
-                        imageIndex1 = 4;
-                    else if (str2 == ss.ss1(1154))
-                        imageIndex1 = 2;
-                    else if (str2 == ss.ss1(1174))
-                        imageIndex1 = 1;
-                    else if (str2 == ss.ss1(1194))
-                        imageIndex1 = 10;
-                    else if (str2 == ss.ss1(1204))
-                        imageIndex1 = 9;
-                    else if (str2 == ss.ss1(1220))
-                        imageIndex1 = 9;
-                    else if (str2 == ss.ss1(1238))
-                        imageIndex1 = 10;
-                    else if (str2 == ss.ss1(1258))
-                        imageIndex1 = 10;
-                    else if (str2 == ss.ss1(1282))
-                        imageIndex1 = 10;
+                    if (folderName == ss.ss1(936))
+                        imageIndex = 0;
+                    else if (folderName == ss.ss1(1012))
+                        imageIndex = 3;
+                    else if (folderName == ss.ss1(1026))
+                        imageIndex = 10;
+                    else if (folderName == ss.ss1(1038))
+                        imageIndex = 9;
+                    else if (folderName == ss.ss1(1082))
+                        imageIndex = 7;
+                    else if (folderName == ss.ss1(1102))
+                        imageIndex = 5;
+                    else if (folderName == ss.ss1(1116))
+                        imageIndex = 10;
+                    else if (folderName == ss.ss1(1138))
+                        imageIndex = 4;
+                    else if (folderName == ss.ss1(1154))
+                        imageIndex = 2;
+                    else if (folderName == ss.ss1(1174))
+                        imageIndex = 1;
+                    else if (folderName == ss.ss1(1194))
+                        imageIndex = 10;
+                    else if (folderName == ss.ss1(1204))
+                        imageIndex = 9;
+                    else if (folderName == ss.ss1(1220))
+                        imageIndex = 9;
+                    else if (folderName == ss.ss1(1238))
+                        imageIndex = 10;
+                    else if (folderName == ss.ss1(1258))
+                        imageIndex = 10;
+                    else if (folderName == ss.ss1(1282))
+                        imageIndex = 10;
                     else
-                        imageIndex1 = 10;
-                    treeNode = treeNode != null ? treeNode.Nodes.Add(key, str2, imageIndex1, imageIndex1) : TreeView.Nodes.Add(key, str2, imageIndex1, imageIndex1);
+                        imageIndex = 10;
+                    treeNode = treeNode != null ? treeNode.Nodes.Add(key, folderName, imageIndex, imageIndex) : treeView.Nodes.Add(key, folderName, imageIndex, imageIndex);
                 }
                 else
-                    treeNode = TreeNode[0];
+                    treeNode = found[0];
             }
-            treeNode = null;
         }
 
         private void treeFolders_AfterCheck(object sender, TreeViewEventArgs e)
@@ -528,11 +526,11 @@ namespace EMLtoHTMLConverter
             this.treeFolders.Invoke(new MethodInvoker(this.EndTreeUpdate));
         }
 
-        private bool CheckChildNodes(TreeNode TreeNode, bool isChecked)
+        private bool CheckChildNodes(TreeNode parentNode, bool isChecked)
         {
-            if (TreeNode.Nodes.Count == 0)
+            if (parentNode.Nodes.Count == 0)
                 return false;
-            foreach (TreeNode node in TreeNode.Nodes)
+            foreach (TreeNode node in parentNode.Nodes)
             {
                 node.Checked = isChecked;
                 if (this.CheckChildNodes(node, isChecked))
@@ -550,21 +548,21 @@ namespace EMLtoHTMLConverter
                 this.currentFolderPath = "";
                 if (selectedNode.FullPath != null)
                     str = selectedNode.FullPath;
-                this.CurrentfolderObjList = null;
-                foreach (clsFolderList clsFolderList in this.listFolder)
+                this.currentFolder = null;
+                foreach (clsFolderList folder in this.listFolder)
                 {
-                    if (clsFolderList.TreeNode == selectedNode)
+                    if (folder.TreeNode == selectedNode)
                     {
-                        this.CurrentfolderObjList = clsFolderList;
+                        this.currentFolder = folder;
                         break;
                     }
                 }
-                if (this.CurrentfolderObjList != null)
+                if (this.currentFolder != null)
                 {
                     this.olvMesList.ClearObjects();
-                    this.listmassageheader = new List<clsMessageHeader>();
+                    this.listmessageheader = new List<clsMessageHeader>();
                     this.listmessage = new List<Mime>();
-                    if (this.CurrentfolderObjList.MessageHeaderList == null)
+                    if (this.currentFolder.MessageHeaderList == null)
                     {
                         BackgroundWorker worker = new BackgroundWorker();
                         worker.DoWork += new DoWorkEventHandler(this.LoadMessages_DoWork);
@@ -573,7 +571,7 @@ namespace EMLtoHTMLConverter
                     else
                     {
                         this.treeFolders.Enabled = false;
-                        this.olvMesList.AddObjects(this.CurrentfolderObjList.MessageHeaderList);
+                        this.olvMesList.AddObjects(this.currentFolder.MessageHeaderList);
                         this.treeFolders.Enabled = true;
                     }
                 }
@@ -590,7 +588,7 @@ namespace EMLtoHTMLConverter
                 this.treeFolders.Invoke(new MethodInvoker(this.DisableTree));
             else
                 this.treeFolders.Enabled = false;
-            this.LoadFolderMessages(this.CurrentfolderObjList);
+            this.LoadFolderMessages(this.currentFolder);
             if (this.treeFolders.InvokeRequired)
             {
                 this.treeFolders.Invoke(new MethodInvoker(this.FinishLoading));
@@ -638,12 +636,12 @@ namespace EMLtoHTMLConverter
                                     try
                                     {                                        
                                         Mime message = Mime.Parse(fileInfo.FullName);
-                                        clsMessageHeader clsMessageHeader1 = new clsMessageHeader();
+                                        clsMessageHeader header = new clsMessageHeader();
                                         string from = "";
                                         string cc = "";
                                         string bcc = "";
-                                        string str1 = "";
-                                        string text = "";
+                                        string subject = "";
+                                        string to = "";
                                         string date = "";
                                         MimeEntity[] mimeEntities = message.MimeEntities;
                                         if (mimeEntities != null)
@@ -654,14 +652,14 @@ namespace EMLtoHTMLConverter
                                                 {
                                                     try
                                                     {
-                                                        AddressList from1 = mimeEntity.From;
-                                                        for (int count = 0; count < from1.Count; ++count)
+                                                        AddressList fromList = mimeEntity.From;
+                                                        for (int count = 0; count < fromList.Count; ++count)
                                                         {
-                                                            if (from1[count] != null)
+                                                            if (fromList[count] != null)
                                                             {
                                                                 try
                                                                 {
-                                                                    MailboxAddress mailboxAddress = (MailboxAddress)from1[count];
+                                                                    MailboxAddress mailboxAddress = (MailboxAddress)fromList[count];
                                                                     if (mailboxAddress != null)
                                                                         from = from + mailboxAddress.MailboxString + ss.ss1(1370);
                                                                 }
@@ -679,14 +677,14 @@ namespace EMLtoHTMLConverter
                                                 {
                                                     try
                                                     {
-                                                        AddressList cc1 = mimeEntity.Cc;
-                                                        for (int count = 0; count < cc1.Count; ++count)
+                                                        AddressList ccList = mimeEntity.Cc;
+                                                        for (int count = 0; count < ccList.Count; ++count)
                                                         {
-                                                            if (cc1[count] != null)
+                                                            if (ccList[count] != null)
                                                             {
                                                                 try
                                                                 {
-                                                                    MailboxAddress mailboxAddress = (MailboxAddress)cc1[count];
+                                                                    MailboxAddress mailboxAddress = (MailboxAddress)ccList[count];
                                                                     if (mailboxAddress != null)
                                                                         cc = cc + mailboxAddress.MailboxString + ss.ss1(1370);
                                                                 }
@@ -704,14 +702,14 @@ namespace EMLtoHTMLConverter
                                                 {
                                                     try
                                                     {
-                                                        AddressList bcc1 = mimeEntity.Bcc;
-                                                        for (int count = 0; count < bcc1.Count; ++count)
+                                                        AddressList bccList = mimeEntity.Bcc;
+                                                        for (int count = 0; count < bccList.Count; ++count)
                                                         {
-                                                            if (bcc1[count] != null)
+                                                            if (bccList[count] != null)
                                                             {
                                                                 try
                                                                 {
-                                                                    MailboxAddress mailboxAddress = (MailboxAddress)bcc1[count];
+                                                                    MailboxAddress mailboxAddress = (MailboxAddress)bccList[count];
                                                                     if (mailboxAddress != null)
                                                                         bcc = bcc + mailboxAddress.MailboxString + ss.ss1(1370);
                                                                 }
@@ -729,16 +727,16 @@ namespace EMLtoHTMLConverter
                                                 {
                                                     try
                                                     {
-                                                        AddressList to = mimeEntity.To;
-                                                        for (int count = 0; count < to.Count; ++count)
+                                                        AddressList toList = mimeEntity.To;
+                                                        for (int count = 0; count < toList.Count; ++count)
                                                         {
-                                                            if (to[count] != null)
+                                                            if (toList[count] != null)
                                                             {
                                                                 try
                                                                 {
-                                                                    MailboxAddress mailboxAddress = (MailboxAddress)to[count];
+                                                                    MailboxAddress mailboxAddress = (MailboxAddress)toList[count];
                                                                     if (mailboxAddress != null)
-                                                                        text = text + mailboxAddress.MailboxString + ss.ss1(1370);
+                                                                        to = to + mailboxAddress.MailboxString + ss.ss1(1370);
                                                                 }
                                                                 catch (Exception)
                                                                 {
@@ -751,38 +749,38 @@ namespace EMLtoHTMLConverter
                                                     }
                                                 }
                                                 if (mimeEntity.Subject != null)
-                                                    str1 = mimeEntity.Subject;
+                                                    subject = mimeEntity.Subject;
                                             }
                                             date = message.MainEntity.Date.ToString();
                                         }
-                                        clsMessageHeader1.Att = false;
+                                        header.Att = false;
                                         int length = message.Attachments.Length;
                                         for (int index = 0; index < length; ++index)
                                         {
                                             if (message.Attachments[index].ContentDisposition_FileName != null)
-                                                clsMessageHeader1.Att = true;
+                                                header.Att = true;
                                         }
-                                        clsMessageHeader1.no = j;
-                                        clsMessageHeader1.Date = date;
-                                        clsMessageHeader1.From = from;
-                                        clsMessageHeader1.Subject = str1;
-                                        clsMessageHeader1.To = text;
-                                        clsMessageHeader1.Cc = cc;
+                                        header.no = j;
+                                        header.Date = date;
+                                        header.From = from;
+                                        header.Subject = subject;
+                                        header.To = to;
+                                        header.Cc = cc;
                                         if (this.olvMesList.InvokeRequired)
                                         {
                                             this.olvMesList.Invoke(new MethodInvoker(() =>
                                             {
                                                 this.tlproGarLoad.Value = j;
-                                                this.olvMesList.AddObject(clsMessageHeader1);
+                                                this.olvMesList.AddObject(header);
                                             }));
                                         }
                                         else
                                         {
                                             this.tlproGarLoad.Value = j;
-                                            this.olvMesList.AddObject(clsMessageHeader1);
+                                            this.olvMesList.AddObject(header);
                                         }
                                         this.listmessage.Add(message);
-                                        this.listmassageheader.Add(clsMessageHeader1);
+                                        this.listmessageheader.Add(header);
                                         ++j;
                                         if (this.lblInbox.InvokeRequired)
                                         {
@@ -805,7 +803,7 @@ namespace EMLtoHTMLConverter
                         }
                     }
                     folder.MessageList = this.listmessage;
-                    folder.MessageHeaderList = this.listmassageheader;
+                    folder.MessageHeaderList = this.listmessageheader;
                 }
             }
             catch (Exception ex)
@@ -830,7 +828,6 @@ namespace EMLtoHTMLConverter
         {
             if (o == null)
                 return ss.ss1(1436);
-            Type type = o.GetType();
             return ((object[])o)[0].ToString();
         }
 
@@ -1027,9 +1024,9 @@ namespace EMLtoHTMLConverter
         {
             try
             {
-                clsFolderList clsFolderList = new clsFolderList();
-                clsFolderList.TreeNode = CurrentNodeTree;
-                this.listFolder.Add(clsFolderList);
+                clsFolderList rootFolder = new clsFolderList();
+                rootFolder.TreeNode = CurrentNodeTree;
+                this.listFolder.Add(rootFolder);
                 this.PopulateFolderTreeView(dir, CurrentNodeTree);
                 if (this.treeFolders.InvokeRequired)
                 {
@@ -1062,9 +1059,8 @@ namespace EMLtoHTMLConverter
                 string[] directories = Directory.GetDirectories(directoryValue);
                 if (directories.Count() == 0)
                     return;
-                foreach (string str in directories)
+                foreach (string directoryPath in directories)
                 {
-                    string directoryPath = str;
                     try
                     {
                         string text = directoryPath.Substring(directoryPath.LastIndexOf(Path.DirectorySeparatorChar) + 1, directoryPath.Length - directoryPath.LastIndexOf(Path.DirectorySeparatorChar) - 1);
@@ -1072,9 +1068,9 @@ namespace EMLtoHTMLConverter
                         myNode.ImageIndex = 10;
                         myNode.StateImageIndex = 10;
                         myNode.SelectedImageIndex = 10;
-                        clsFolderList myFolctLn = new clsFolderList();
-                        myFolctLn.TreeNode = myNode;
-                        this.listFolder.Add(myFolctLn);
+                        clsFolderList folderItem = new clsFolderList();
+                        folderItem.TreeNode = myNode;
+                        this.listFolder.Add(folderItem);
                         if (this.treeFolders.InvokeRequired)
                         {
                             this.treeFolders.Invoke(new MethodInvoker(() => parentNode.Nodes.Add(myNode)));
@@ -1145,7 +1141,7 @@ namespace EMLtoHTMLConverter
         {
             AboutBox aboutForm = new AboutBox();
             aboutForm.Owner = this;
-            aboutForm.SetSettings(this.initsid);
+            aboutForm.SetSettings(this.initSetting);
             aboutForm.SetActivationKey(this.activationKey);
             aboutForm.SetEdition(this.softwareAs);
             aboutForm.SetLicense(this.lc);
@@ -1239,51 +1235,49 @@ namespace EMLtoHTMLConverter
 
         private string ConvertRtfToHtml(string RtfContent)
         {
-            MarkupConverter.MarkupConverter1 markupConverter1 = new MarkupConverter.MarkupConverter1();
-            return markupConverter1.ConvertRtfToHtml(RtfContent);
+            return new MarkupConverter.MarkupConverter1().ConvertRtfToHtml(RtfContent);
         }
 
         private void olvMesList_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (this.olvMesList.SelectedObject == null)
                 return;
-            clsMessageHeader clsMessageHeader = (clsMessageHeader)this.olvMesList.SelectedObject;
-            if (clsMessageHeader == null)
+            clsMessageHeader selected = (clsMessageHeader)this.olvMesList.SelectedObject;
+            if (selected == null)
                 return;
-            string str1 = clsMessageHeader.no.ToString();
             try
             {
-                int index1 = int.Parse(str1);
-                Mime message = this.CurrentfolderObjList.MessageList[index1];
-                clsMessageHeader clsMessageHeader1 = this.CurrentfolderObjList.MessageHeaderList[index1];
-                this.lblFrom.Text = clsMessageHeader1.From;
-                this.lblSubject.Text = clsMessageHeader1.Subject;
-                this.lblDate.Text = clsMessageHeader1.Date;
-                this.lblTo.Text = clsMessageHeader1.To;
-                this.label20.Text = clsMessageHeader1.Cc;
+                int index = selected.no;
+                Mime message = this.currentFolder.MessageList[index];
+                clsMessageHeader header = this.currentFolder.MessageHeaderList[index];
+                this.lblFrom.Text = header.From;
+                this.lblSubject.Text = header.Subject;
+                this.lblDate.Text = header.Date;
+                this.lblTo.Text = header.To;
+                this.lblCc.Text = header.Cc;
                 this.lstAttachment.Items.Clear();
-                string str2 = "";
+                string previewPath = "";
                 try
                 {
                     this.lstAttachment.Items.Clear();
                     int length = message.Attachments.Length;
-                    for (int index2 = 0; index2 < length; ++index2)
+                    for (int i = 0; i < length; ++i)
                     {
-                        if (message.Attachments[index2].ContentDisposition_FileName != null)
+                        if (message.Attachments[i].ContentDisposition_FileName != null)
                         {
-                            string str3 = message.Attachments[index2].ContentDisposition_FileName.ToString().Replace(ss.ss1(1460), "");
-                            string path = this.tempPath + AttachmentFileName(str3);
+                            string attachmentName = message.Attachments[i].ContentDisposition_FileName.Replace(ss.ss1(1460), "");
+                            string path = this.tempPath + AttachmentFileName(attachmentName);
                             try
                             {
-                                if (message.Attachments[index2].Data != null)
-                                    this.WriteFile(path, message.Attachments[index2].Data);
+                                if (message.Attachments[i].Data != null)
+                                    this.WriteFile(path, message.Attachments[i].Data);
                             }
                             catch (Exception)
                             {
                                 try
                                 {
-                                    if (message.Attachments[index2].DataEncoded != null)
-                                        this.WriteFile(path, message.Attachments[index2].DataEncoded);
+                                    if (message.Attachments[i].DataEncoded != null)
+                                        this.WriteFile(path, message.Attachments[i].DataEncoded);
                                 }
                                 catch (Exception)
                                 {
@@ -1291,7 +1285,7 @@ namespace EMLtoHTMLConverter
                             }
                             try
                             {
-                                this.lstAttachment.Items.Add(str3, this.iconManager.AddFileIcon(path));
+                                this.lstAttachment.Items.Add(attachmentName, this.iconManager.AddFileIcon(path));
                             }
                             catch (Exception)
                             {
@@ -1300,59 +1294,59 @@ namespace EMLtoHTMLConverter
                     }
                     if (message.BodyHtml != null)
                     {
-                        str2 = this.tempPath + ss.ss1(9158);
-                        if (File.Exists(str2))
-                            File.Delete(str2);
-                        using (StreamWriter streamWriter = new StreamWriter(str2, false, Encoding.UTF8))
+                        previewPath = this.tempPath + ss.ss1(9158);
+                        if (File.Exists(previewPath))
+                            File.Delete(previewPath);
+                        using (StreamWriter streamWriter = new StreamWriter(previewPath, false, Encoding.UTF8))
                         {
                             streamWriter.Write("<!-- saved from url=(0014)about:internet -->\r\n");
-                            streamWriter.Write(message.BodyHtml.ToString());
+                            streamWriter.Write(message.BodyHtml);
                             streamWriter.Close();
                         }
                     }
                     else if (message.BodyText != null)
                     {
-                        str2 = this.tempPath + ss.ss1(9180);
-                        if (File.Exists(str2))
-                            File.Delete(str2);
-                        using (StreamWriter streamWriter = new StreamWriter(str2, false, Encoding.UTF8))
+                        previewPath = this.tempPath + ss.ss1(9180);
+                        if (File.Exists(previewPath))
+                            File.Delete(previewPath);
+                        using (StreamWriter streamWriter = new StreamWriter(previewPath, false, Encoding.UTF8))
                         {
-                            streamWriter.Write(message.BodyText.ToString());
+                            streamWriter.Write(message.BodyText);
                             streamWriter.Close();
                         }
                     }
                     else
                     {
-                        str2 = this.tempPath + ss.ss1(9180);
-                        if (File.Exists(str2))
-                            File.Delete(str2);
-                        int num = message.MimeEntities.Length;
-                        if (num > 0)
+                        previewPath = this.tempPath + ss.ss1(9180);
+                        if (File.Exists(previewPath))
+                            File.Delete(previewPath);
+                        int partCount = message.MimeEntities.Length;
+                        if (partCount > 0)
                         {
-                            for (int index2 = 0; index2 < num; ++index2)
+                            for (int i = 0; i < partCount; ++i)
                             {
-                                MimeEntity mimeEntity = message.MimeEntities[index2];
+                                MimeEntity mimeEntity = message.MimeEntities[i];
                                 if (mimeEntity.Data != null)
                                 {
                                     byte[] data = mimeEntity.Data;
-                                    using (System.IO.FileStream fileStream = new System.IO.FileStream(str2, System.IO.FileMode.Append, System.IO.FileAccess.Write))
+                                    using (System.IO.FileStream fileStream = new System.IO.FileStream(previewPath, System.IO.FileMode.Append, System.IO.FileAccess.Write))
                                         fileStream.Write(data, 0, data.Length);
                                 }
                             }
                         }
                         else
                         {
-                            using (StreamWriter streamWriter = new StreamWriter(str2, false, Encoding.UTF8))
+                            using (StreamWriter streamWriter = new StreamWriter(previewPath, false, Encoding.UTF8))
                             {
                                 streamWriter.Write("");
                                 streamWriter.Close();
                             }
                         }
                     }
-                    if (str2 != "")
+                    if (previewPath != "")
                     {
-                        if (File.Exists(str2))
-                            this.wbctrlMess.Url = new Uri(str2);
+                        if (File.Exists(previewPath))
+                            this.wbctrlMess.Url = new Uri(previewPath);
                     }
                 }
                 catch (Exception)
@@ -1387,7 +1381,7 @@ namespace EMLtoHTMLConverter
             this.olvcDate = new OLVColumn();
             this.imageListsmall = new ImageList(this.components);
             this.splitContainer3 = new SplitContainer();
-            this.label20 = new Label();
+            this.lblCc = new Label();
             this.label21 = new Label();
             this.lblTo = new Label();
             this.label4 = new Label();
@@ -1592,7 +1586,7 @@ namespace EMLtoHTMLConverter
             this.splitContainer3.Name = ss.ss1(9480);
             this.splitContainer3.Orientation = Orientation.Horizontal;
             this.splitContainer3.Panel1.BackgroundImage = (Image)resources.GetObject(ss.ss1(9514));
-            this.splitContainer3.Panel1.Controls.Add(this.label20);
+            this.splitContainer3.Panel1.Controls.Add(this.lblCc);
             this.splitContainer3.Panel1.Controls.Add(this.label21);
             this.splitContainer3.Panel1.Controls.Add(this.lblTo);
             this.splitContainer3.Panel1.Controls.Add(this.label4);
@@ -1608,14 +1602,14 @@ namespace EMLtoHTMLConverter
             this.splitContainer3.SplitterDistance = 84;
             this.splitContainer3.TabIndex = 11;
             // 
-            // label20
+            // lblCc
             // 
-            this.label20.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.label20.BackColor = Color.Transparent;
-            this.label20.Location = new Point(53, 64);
-            this.label20.Name = ss.ss1(9594);
-            this.label20.Size = new Size(486, 13);
-            this.label20.TabIndex = 51;
+            this.lblCc.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            this.lblCc.BackColor = Color.Transparent;
+            this.lblCc.Location = new Point(53, 64);
+            this.lblCc.Name = ss.ss1(9594);
+            this.lblCc.Size = new Size(486, 13);
+            this.lblCc.TabIndex = 51;
             // 
             // label21
             // 
