@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Aspose.Email;
 using System.Text.RegularExpressions;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
-using System.Data;
-using System.Drawing;
-using System.Runtime.InteropServices;
-using System.Management;
 using System.Threading;
-using System.Diagnostics;
 using System.Linq;
 using Aspose.Email.Outlook;
-using EMLtoHTMLConverter;
 using System.Web;
 using LumiSoft.Net.Mime;
 
@@ -202,14 +195,14 @@ namespace EMLtoHTMLConverter
 				{
 					if (stopRequested == 1)
 						return;
-					if (fol.TreeNode.Checked == true)
+					if (fol.TreeNode.Checked)
 					{
 						// Worked example: root "C:\Mail" and folder "C:\Mail\Inbox" leave
 						// "\Inbox", so output goes to exportPath + "\Inbox".
 						string strParentFolderPath = FolderList[0].TreeNode.FullPath;						
 						string strfolderpath = fol.TreeNode.FullPath;						
-						string righttopath = strfolderpath.Replace(strParentFolderPath, "");						
-						string newFolderPath =  exportPath + righttopath;						
+						string relativePath = strfolderpath.Replace(strParentFolderPath, "");						
+						string newFolderPath =  exportPath + relativePath;						
 						// CreateDirectory also creates missing parents and does nothing if the
 						// folder already exists, so re-running a conversion is fine at this step.
 						Directory.CreateDirectory(newFolderPath);						
@@ -228,13 +221,13 @@ namespace EMLtoHTMLConverter
 									// without the handled extension, while Value only advances for
 									// handled ones.
 									progressBarProcessing.Maximum = countfile;
-									labelProcessing.Text = (UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1304) + fol.TreeNode.FullPath.ToString() + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1350));
+									labelProcessing.Text = (UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1304) + fol.TreeNode.FullPath + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1350));
 								}));
 							}
 							else
 							{
 								progressBarProcessing.Maximum = countfile;
-								labelProcessing.Text = (UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1304) + fol.TreeNode.FullPath.ToString() + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1350));
+								labelProcessing.Text = (UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1304) + fol.TreeNode.FullPath + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1350));
 							}
 							if (countfile > 0)
 							{
@@ -246,9 +239,8 @@ namespace EMLtoHTMLConverter
 									if (stopRequested == 1)
 										return;
 									string ext = messageFileInfo.Extension;
-									string mesTemp = System.IO.Path.GetTempPath();
 									
-									string converttoBase64 = newFolderPath;
+									string outputFilePath = newFolderPath;
 									if (ext == UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1358))
 									{
 										// counti counts only matching files and is incremented
@@ -259,13 +251,12 @@ namespace EMLtoHTMLConverter
 										if (SoftwareAs != UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(188) && counti>30)
 										break;
 										
-										DateTime d1 = new DateTime();
 										// The output name is the source name with its extension
 										// swapped, placed in the mirrored folder. Replace acts on
 										// every occurrence of the extension text in the whole
 										// path, not only at the end.
-										converttoBase64 = converttoBase64 + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(22290) + messageFileInfo.Name;
-										converttoBase64 = converttoBase64.Replace(ext, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(22296));	
+										outputFilePath = outputFilePath + UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(22290) + messageFileInfo.Name;
+										outputFilePath = outputFilePath.Replace(ext, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(22296));	
 										Mime mime = Mime.Parse(messageFileInfo.FullName);
 										MimeEntity[] part = mime.MimeEntities;									
 										MapiMessage msg = new MapiMessage();
@@ -380,7 +371,7 @@ namespace EMLtoHTMLConverter
 										// Save is outside any inner try, so a failure here aborts
 										// the entire run through the outer catch, not just this
 										// message.
-										msg.Save(converttoBase64, Aspose.Email.Mail.SaveOptions.DefaultHtml);
+										msg.Save(outputFilePath, Aspose.Email.Mail.SaveOptions.DefaultHtml);
 										
 										try
 										{
@@ -489,12 +480,12 @@ namespace EMLtoHTMLConverter
 											msg.SenderEmailAddress = fromRec.EmailAddress;
 										}	
 									}
-									catch (Exception ec)
+									catch (Exception)
 									{}
 								}
 							}	
 						}
-						catch (Exception ec)
+						catch (Exception)
 						{}
 					}
 					if (mePart[i].Cc != null)
@@ -514,12 +505,12 @@ namespace EMLtoHTMLConverter
 											msg.Recipients.Add(ccrec.EmailAddress, ccrec.DisplayName, MapiRecipientType.MAPI_CC);
 										}
 								    }
-									catch(Exception ec)
+									catch(Exception)
 									{}
 								}
 							}
 						}
-						catch (Exception ec)
+						catch (Exception)
 						{}
 					}
 					if (mePart[i].Bcc != null)
@@ -539,12 +530,12 @@ namespace EMLtoHTMLConverter
 											msg.Recipients.Add(bccrec.EmailAddress, bccrec.DisplayName, MapiRecipientType.MAPI_BCC);
 										}
 								    }
-									catch(Exception ec)
+									catch(Exception)
 									{}
 								}
 							}
 						}
-						catch (Exception ec)
+						catch (Exception)
 						{}
 					}
 					if (mePart[i].To != null)
@@ -564,12 +555,12 @@ namespace EMLtoHTMLConverter
 											msg.Recipients.Add(toRec.EmailAddress, toRec.DisplayName, MapiRecipientType.MAPI_TO);
 										}
 								    }
-									catch(Exception ec)
+									catch(Exception)
 									{}
 								}
 							}
 						}
-						catch (Exception ec)
+						catch (Exception)
 						{}
 					}
 					if (mePart[i].Subject != null)
@@ -595,15 +586,11 @@ namespace EMLtoHTMLConverter
 			{
 				if (File.Exists(sourcehtml))
 				{
-					String inputfile;
-					String destfile;
-					inputfile = sourcehtml;
-					destfile = Dest_pdf;
-					StreamReader sr = new StreamReader(inputfile); 
+					StreamReader sr = new StreamReader(sourcehtml); 
 					String line = sr.ReadToEnd();
 					sr.Close(); 
 					line = decode_html_char(line);
-					getHTMLtoRTF(line, destfile);
+					getHTMLtoRTF(line, Dest_pdf);
 				}
 			}
 			catch
@@ -812,10 +799,9 @@ namespace EMLtoHTMLConverter
 					// after a character replacement. When the two are equal, the single-argument
 					// form is used.
 					string[] Tomessagelines = Regex.Split(oneLine, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2270));
-				int countTomessagelines = 0;
+				int countTomessagelines = Tomessagelines.Length;
 				string stringTo1 = "";
 				string stringTo2 = "";
-				countTomessagelines = Tomessagelines.Length;
 				if ( countTomessagelines== 1)
 				{
 					entity.To.Add(new MailboxAddress(oneLine));
@@ -827,8 +813,7 @@ namespace EMLtoHTMLConverter
 					
 						stringTo1 = Tomessagelines[0];
 						stringTo2 = Tomessagelines[1];
-						string replacedTo = stringTo2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
-						stringTo2 = replacedTo;
+						stringTo2 = stringTo2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
 				}
 				if (stringTo1 == stringTo2)
 					{
@@ -860,8 +845,7 @@ namespace EMLtoHTMLConverter
 				if (oneLine != "")
 				{
 				string[] Frommessagelines = Regex.Split(oneLine, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2270));
-				int countFrommessagelines = 0;
-				countFrommessagelines = Frommessagelines.Length;
+				int countFrommessagelines = Frommessagelines.Length;
 				
 				if (countFrommessagelines == 1)
 				{
@@ -874,8 +858,7 @@ namespace EMLtoHTMLConverter
 				{
 				stringFrom1 = Frommessagelines[0];
 				stringFrom2 = Frommessagelines[1];
-				string replacedFrom = stringFrom2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
-				stringFrom2 = replacedFrom;
+				stringFrom2 = stringFrom2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
 				}
 				if (stringFrom1 == stringFrom2)
 				{
@@ -905,8 +888,7 @@ namespace EMLtoHTMLConverter
 					if (oneLine != "")
 					{
 					string[] ccmessagelines = Regex.Split(oneLine, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2270));
-					int countccmessagelines = 0;
-						countccmessagelines = ccmessagelines.Length;
+					int countccmessagelines = ccmessagelines.Length;
 						if ( countccmessagelines== 1)
 					{
 						entity.Cc.Add(new MailboxAddress(oneLine));
@@ -918,8 +900,7 @@ namespace EMLtoHTMLConverter
 				{
 				stringcc1 = ccmessagelines[0];
 				stringcc2 = ccmessagelines[1];
-				string replacedCc = stringcc2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
-				stringcc2 = replacedCc;
+				stringcc2 = stringcc2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
 				}
 				if (stringcc1 == stringcc2)
 				{
@@ -950,8 +931,7 @@ namespace EMLtoHTMLConverter
 					if (oneLine != "")
 					{
 					string[] bccmessagelines = Regex.Split(oneLine, UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2270));
-					int countbccmessagelines = 0;
-						countbccmessagelines = bccmessagelines.Length;
+					int countbccmessagelines = bccmessagelines.Length;
 						if ( countbccmessagelines== 1)
 					{
 						entity.Bcc.Add(new MailboxAddress(oneLine));
@@ -964,8 +944,7 @@ namespace EMLtoHTMLConverter
 					{
 					stringbcc1 = bccmessagelines[0];
 					stringbcc2 = bccmessagelines[1];
-					string replacedBcc = stringbcc2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
-					stringbcc2 = replacedBcc;
+					stringbcc2 = stringbcc2.Replace(UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(2296), UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(916));
 					}
 					if (stringbcc1 == stringbcc2)
 					{
@@ -1074,7 +1053,6 @@ namespace EMLtoHTMLConverter
 		StreamReader reader;
 		string result = "";
 		char ch;
-		int count = 0;
 		reader = new StreamReader(file, Encoding.UTF8, true);
 		while (!reader.EndOfStream)
 		{
@@ -1083,7 +1061,6 @@ namespace EMLtoHTMLConverter
 			{
 				result = result + ch;              
 			}
-			count++;
 		}
 		reader.Close();
 		reader.Dispose();
@@ -1168,7 +1145,6 @@ namespace EMLtoHTMLConverter
 	  	   private static string GetFirstValue(object value)
 		   {
         if (value == null) return UjfFKPEPQhNqniAQ7N.BPlyvui7lmIs7ahdHP.gPEoghVjd8(1436);                  
-        Type type = value.GetType();
 		return ((object[])value)[0].ToString();
     }
 	/// <summary>
